@@ -29,4 +29,4 @@ public record struct Color32(byte r, byte g, byte b, byte a)
 
 public class SerializeField : Attribute { }
 
-public class RequireComponent(Type type) : Attribute { }
+public class RequireComponent : Attribute { public RequireComponent(Type type) { } }
